@@ -39,7 +39,7 @@ namespace ObvaRex.Tests {
         public void RinginIsAWaveStream() {
             using (Stream ringin = Resources.ringin) {
                 byte[] header = new byte[12];
-                Assert.Equal(12, ringin.Read(header, 0, 12));
+                Assert.Equal(header.Length, ringin.Read(header, 0, header.Length));
                 Assert.Equal("RIFF", Encoding.ASCII.GetString(header, 0, 4));
                 Assert.Equal("WAVE", Encoding.ASCII.GetString(header, 8, 4));
             }
